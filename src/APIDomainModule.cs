@@ -10,7 +10,7 @@ namespace QuaviNia.XTime.DouYin.API
     /// </summary>
     [DependsOn(
         typeof(AbpDddDomainModule),
-        typeof(QuaviNia.XTime.DouYin.API.APIDomainSharedModule),
+        typeof(APIDomainSharedModule),
         typeof(SiteDomainModule)
     )]
     public class APIDomainModule : AbpModule
