@@ -15,8 +15,5 @@ namespace QuaviNia.XTime.DouYin.API
     )]
     public class APIDomainModule : AbpModule
     {
-        public APIDomainModule()
-        {
-        }
     }
 }
